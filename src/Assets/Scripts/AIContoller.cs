@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class AIContoller : MonoBehaviour
+{
+    public int maxHumans;
+    public int maxVehicles;
+}
